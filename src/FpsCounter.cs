@@ -16,7 +16,7 @@ private float timeleft;
 public virtual void Start()
 {
         // Without a GUIText there is nowhere to show the rate, so the component turns itself off.
-        if (!(bool)guiText)
+        if (!guiText)
         {
                 print("FramesPerSecond needs a GUIText component!");
                 enabled = false;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -33,7 +32,7 @@ public virtual void Update()
         frames++;
         if (!(0 < timeleft))
         {
-                guiText.text = RuntimeServices.op_Addition("", (accum / frames).ToString("f2"));
+                guiText.text = (accum / frames).ToString("f2");
                 timeleft = updateInterval;
                 accum = 0f;
                 frames = 0;

@@ -8,8 +8,7 @@ public virtual void Start()
 {
         // One entry per layer; zero keeps the camera's far plane, while layer 10 culls at 15
         // units.
-        var distances = new[]{0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 15f, 0f, 0f, 0f, 0f, 0f,
-                              0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f};
-        camera.layerCullDistances = distances;
+        camera.layerCullDistances = new[]{0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 15f, 0f, 0f, 0f, 0f, 0f,
+                                          0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f};
 }
 }
